@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Net;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -36,6 +38,37 @@ namespace IPTV_Player
 			KeyDown += Form1_KeyDown;
 
 			InitializeComponent();
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			ширина_вікна = Width;
+			висота_вікна = Height;
+			KeyPreview = true; // гарячі клавіші працюють і коли фокус у плейлисті
+
+			if (My.MySettingsProperty.Settings.language == "English") EnglishToolStripMenuItem_Click(sender, e);
+			if (My.MySettingsProperty.Settings.language == "Русский") РусскийToolStripMenuItem_Click(sender, e);
+			if (My.MySettingsProperty.Settings.language == "Українська") УкраїнськаToolStripMenuItem_Click(sender, e);
+
+			ПоверхУсіхВіконToolStripMenuItem.Checked = My.MySettingsProperty.Settings.on_top;
+			ПоверхУсіхВіконToolStripMenuItem_Click(sender, e);
+
+			DefaultToolStripMenuItem.SelectedItem = My.MySettingsProperty.Settings.encoding; // SelectedIndexChanged відкриває збережений плейлист
+		}
+
+		private void Form1_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.Control & e.KeyCode == Keys.L)
+			{
+				НалаштуванняToolStripMenuItem.ShowDropDown();
+				МоваІнтерфейсуToolStripMenuItem.ShowDropDown();
+			}
+
+			if (e.Control & e.KeyCode == Keys.E)
+			{
+				НалаштуванняToolStripMenuItem.ShowDropDown();
+				КодуванняПлейлистаToolStripMenuItem.ShowDropDown();
+			}
 		}
 
 		private void Button1_Click(object sender, EventArgs e)
@@ -305,6 +338,16 @@ namespace IPTV_Player
 		{
 			Декодування_шрифта_плейлиста();
 			My.MySettingsProperty.Settings.encoding = DefaultToolStripMenuItem.Text;
+		}
+
+		private void Декодування_шрифта_плейлиста() // Читання плейлиста в обраному кодуванні
+		{
+			if (!File.Exists(My.MySettingsProperty.Settings.File_open)) return;
+
+			Encoding кодування = Encoding.Default;
+			if (DefaultToolStripMenuItem.Text == "UTF8") кодування = Encoding.UTF8;
+			if (DefaultToolStripMenuItem.Text == "ASCII") кодування = Encoding.ASCII;
+			RichTextBox1.Text = File.ReadAllText(My.MySettingsProperty.Settings.File_open, кодування);
 		}
 
 		private void ОчиститиРезультатиПошукуToolStripMenuItem_Click(object sender, EventArgs e)
