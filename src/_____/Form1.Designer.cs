@@ -152,6 +152,7 @@ namespace IPTV_Player
 			// 
 			// ЗнайтиToolStripMenuItem
 			// 
+			ЗнайтиToolStripMenuItem.Enabled = false;
 			ЗнайтиToolStripMenuItem.Image = global::IPTV_Player.My.Resources.Resources.dog;
 			ЗнайтиToolStripMenuItem.Name = "ЗнайтиToolStripMenuItem";
 			ЗнайтиToolStripMenuItem.Size = new System.Drawing.Size(284, 26);

@@ -45,6 +45,8 @@ namespace IPTV_Player
 			ширина_вікна = Width;
 			висота_вікна = Height;
 			KeyPreview = true; // гарячі клавіші працюють і коли фокус у плейлисті
+			ШукатиТекстToolStripMenuItem.DropDown.PreviewKeyDown += ВведітьТекстToolStripMenuItem_PreviewKeyDown;
+			ВведітьТекстToolStripMenuItem.TextBox.PreviewKeyDown += ВведітьТекстToolStripMenuItem_PreviewKeyDown;
 
 			if (My.MySettingsProperty.Settings.language == "English") EnglishToolStripMenuItem_Click(sender, e);
 			if (My.MySettingsProperty.Settings.language == "Русский") РусскийToolStripMenuItem_Click(sender, e);
@@ -356,6 +358,9 @@ namespace IPTV_Player
 			RichTextBox1.SelectAll();
 			RichTextBox1.SelectionBackColor = Color.White;
 			RichTextBox1.SelectionColor = Color.Black;
+			string плейлист = RichTextBox1.Text; // під Mono зміна кольору всього тексту знімає посилання: текст вставляється наново, і вони розпізнаються знову
+			RichTextBox1.Clear();
+			RichTextBox1.Text = плейлист;
 			RichTextBox1.DeselectAll();
 			RichTextBox1.SelectionStart = 0;
 			RichTextBox1.ScrollToCaret();
@@ -443,6 +448,11 @@ namespace IPTV_Player
 		private void ВведітьТекстToolStripMenuItem_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (ВведітьТекстToolStripMenuItem.Text != "" & e.KeyCode == Keys.Enter) Шукати();
+		}
+
+		private void ВведітьТекстToolStripMenuItem_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter & ВведітьТекстToolStripMenuItem.Focused) e.IsInputKey = true; // Enter у полі пошуку йде до його KeyDown, а не закриває меню
 		}
 
 		private void Шукати() // Пошук

@@ -14,7 +14,9 @@ namespace IPTV_Player.Tests
 	// Кожен тест починає з налаштувань за замовчуванням, як при першому запуску.
 	public abstract class ProgramTestBase : IDisposable
 	{
-		protected readonly string тека = Path.Combine(Path.GetTempPath(), "iptv-player-tests-" + Guid.NewGuid().ToString("N"));
+		protected const string канали = "#EXTM3U\n#EXTINF:-1,Новини 24\nhttp://127.0.0.1/news.m3u8\n#EXTINF:-1,Спорт\nhttp://127.0.0.1/sport.m3u8\n#EXTINF:-1,Новини світу\nhttp://127.0.0.1/world.m3u8\n";
+
+		private readonly string тека = Path.Combine(Path.GetTempPath(), "iptv-player-tests-" + Guid.NewGuid().ToString("N"));
 
 		protected ProgramTestBase()
 		{
@@ -32,13 +34,6 @@ namespace IPTV_Player.Tests
 			string шлях = Path.Combine(тека, "канали.m3u");
 			File.WriteAllText(шлях, текст);
 			return шлях;
-		}
-
-		// Обирає файл у діалозі відкриття плейлиста: діалог підтверджує вибір подією FileOk.
-		protected static void Відкрити(Form1 форма, string шлях)
-		{
-			форма.OpenFileDialog1.FileName = шлях;
-			typeof(FileDialog).GetMethod("OnFileOk", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(форма.OpenFileDialog1, new object[] { new CancelEventArgs() });
 		}
 
 		// Запускає програму, як її запускає користувач (Program.Main), виконує дії над вікном і закриває його.
@@ -64,6 +59,34 @@ namespace IPTV_Player.Tests
 			Program.Main();
 			таймер.Dispose();
 			if (помилка != null) ExceptionDispatchInfo.Capture(помилка).Throw();
+		}
+
+		// Обирає файл у діалозі відкриття плейлиста: діалог підтверджує вибір подією FileOk.
+		protected static void Відкрити(Form1 форма, string шлях)
+		{
+			форма.OpenFileDialog1.FileName = шлях;
+			Викликати(форма.OpenFileDialog1, "OnFileOk", new CancelEventArgs());
+		}
+
+		protected static void Клацнути_посилання(Form1 форма, string адреса)
+		{
+			Викликати(форма.RichTextBox1, "OnLinkClicked", new LinkClickedEventArgs(адреса));
+		}
+
+		protected static void Натиснути(Control елемент, Keys клавіші)
+		{
+			Викликати(елемент, "OnKeyDown", new KeyEventArgs(клавіші));
+		}
+
+		private static void Викликати(object об_єкт, string метод, EventArgs аргументи)
+		{
+			for (var тип = об_єкт.GetType(); тип != null; тип = тип.BaseType)
+			{
+				var виклик = тип.GetMethod(метод, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+				if (виклик == null) continue;
+				виклик.Invoke(об_єкт, new object[] { аргументи });
+				return;
+			}
 		}
 
 		// Натискає кнопку вікна повідомлення, що відкриє дія, як користувач; повертає заголовок і текст повідомлення.

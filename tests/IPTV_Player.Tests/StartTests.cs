@@ -19,12 +19,36 @@ namespace IPTV_Player.Tests
 		[Fact]
 		public void Open_playlist_fills_the_pane_and_keeps_its_path()
 		{
-			string шлях = Плейлист("#EXTM3U\n#EXTINF:-1,Перший\nhttp://127.0.0.1/1.m3u8\n");
+			string шлях = Плейлист(канали);
 			Запустити(форма =>
 			{
 				Відкрити(форма, шлях);
-				Assert.Contains("http://127.0.0.1/1.m3u8", форма.RichTextBox1.Text);
+				Assert.Equal(канали, форма.RichTextBox1.Text);
 				Assert.Equal(шлях, My.MySettingsProperty.Settings.File_open);
+			});
+		}
+
+		[Fact]
+		public void Settings_chosen_in_one_run_are_there_after_a_restart()
+		{
+			string шлях = Плейлист(канали);
+			Запустити(форма =>
+			{
+				форма.EnglishToolStripMenuItem.PerformClick();
+				форма.ПоверхУсіхВіконToolStripMenuItem.PerformClick();
+				форма.DefaultToolStripMenuItem.SelectedItem = "ASCII";
+				Відкрити(форма, шлях);
+			});
+			My.MySettingsProperty.Settings.Reload(); // новий запуск читає збережене з диска
+
+			Запустити(форма =>
+			{
+				Assert.True(форма.EnglishToolStripMenuItem.Checked);
+				Assert.Equal("File", форма.ФайлToolStripMenuItem.Text);
+				Assert.True(форма.TopMost);
+				Assert.Equal("ASCII", форма.DefaultToolStripMenuItem.Text);
+				Assert.Contains("http://127.0.0.1/news.m3u8", форма.RichTextBox1.Text);
+				Assert.DoesNotContain("Новини", форма.RichTextBox1.Text);
 			});
 		}
 	}
