@@ -146,7 +146,7 @@ namespace IPTV_Player
 			OpenFileDialog1.Title = "Select a playlist or link to it";
 
 			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.Text = "Set the default window size";
-			про_програму = "IPTV Player, версія " + версія_програми + "\r\n\r\n" + "Copyright © by Ivan Petrenko (ExampleSoft ™)" + "\r\n"
+			про_програму = "IPTV Player, version " + версія_програми + "\r\n\r\n" + "Copyright © by Ivan Petrenko (ExampleSoft ™)" + "\r\n"
 				+ "E-mail: mail@player-site.example" + "\r\n" + "Ukraine, Ternopil city & Khmelnytskyi city, 2020 year" + "\r\n\r\n"
 				+ "The program used plugins from the program VLC (https://videolan.org)" + "\r\n" + "_____________________________________________________" + "\r\n"
 				+ "Hotkey list:" + "\r\n" + "Ctrl/O - open a file or link to it" + "\r\n" + "Ctrl/L - interface language" + "\r\n" + "Ctrl/E - playlist encoding" + "\r\n" + "Ctrl/D - set default window size" + "\r\n"

@@ -21,6 +21,7 @@ namespace IPTV_Player.Tests
 		protected ProgramTestBase()
 		{
 			Directory.CreateDirectory(тека);
+			_ = My.MySettingsProperty.Settings.language; // Mono скидає лише налаштування, вже прочитані з диска
 			My.MySettingsProperty.Settings.Reset();
 		}
 
@@ -89,7 +90,7 @@ namespace IPTV_Player.Tests
 			}
 		}
 
-		// Натискає кнопку вікна повідомлення, що відкриє дія, як користувач; повертає заголовок і текст повідомлення.
+		// Натискає кнопку вікна повідомлення, що відкриє дія, як користувач (за її відсутності першу); повертає заголовок і текст повідомлення.
 		protected static string Відповісти(string кнопка, Action дія)
 		{
 			string повідомлення = null;
@@ -100,7 +101,8 @@ namespace IPTV_Player.Tests
 				if (вікно == null) return;
 				таймер.Stop();
 				повідомлення = вікно.Text + ": " + вікно.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(вікно);
-				вікно.Controls.OfType<Button>().First(b => b.Text == кнопка).PerformClick();
+				var кнопки = вікно.Controls.OfType<Button>();
+				(кнопки.FirstOrDefault(b => b.Text == кнопка) ?? кнопки.First()).PerformClick();
 			};
 			таймер.Start();
 			дія();
