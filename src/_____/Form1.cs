@@ -113,7 +113,7 @@ namespace IPTV_Player
 		private void Button3_Click(object sender, EventArgs e)
 		{
 			string Обрати_слово = ВведітьТекстToolStripMenuItem.Text.ToLower();
-			foreach (Match match in Regex.Matches(RichTextBox1.Text.ToLower(), Обрати_слово))
+			foreach (Match match in Regex.Matches(RichTextBox1.Text.ToLower(), Regex.Escape(Обрати_слово)))
 			{
 				RichTextBox1.SelectionStart = match.Index;
 				RichTextBox1.SelectionLength = match.Length;
@@ -381,10 +381,10 @@ namespace IPTV_Player
 		{
 			try
 			{
-				var client = new WebClient { Proxy = null }; // Proxy = null - для прискорення; WebClient - використовується для завантаження ресурсу
-				версія_на_сайті = client.DownloadString(шлях_до_нової_версії);
+				using (var client = new WebClient { Proxy = null }) // Proxy = null - для прискорення; WebClient - використовується для завантаження ресурсу
+					версія_на_сайті = client.DownloadString(шлях_до_нової_версії).Trim();
 
-				if (string.CompareOrdinal(версія_на_сайті, версія_програми) > 0)
+				if (new Version(версія_на_сайті) > new Version(версія_програми))
 				{
 					if (My.MySettingsProperty.Settings.language == "English")
 					{

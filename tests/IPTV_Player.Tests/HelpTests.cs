@@ -24,13 +24,14 @@ namespace IPTV_Player.Tests
 		}
 
 		[Fact]
-		public void Check_for_updates_says_the_latest_is_installed_when_the_site_has_1_3()
+		public void Check_for_updates_compares_version_numbers_not_text()
 		{
-			Із_сайтом("1.3", () => Запустити(форма =>
+			Запустити(форма =>
 			{
 				форма.EnglishToolStripMenuItem.PerformClick();
-				Assert.Contains("Installed the latest version.", Відповісти("OK", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick()));
-			}));
+				Із_сайтом("1.3\r\n", () => Assert.Contains("Installed the latest version.", Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick())));
+				Із_сайтом("1.10", () => Assert.Contains("New version: 1.10\r\n", Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick())));
+			});
 		}
 
 		[Fact]
