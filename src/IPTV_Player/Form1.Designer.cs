@@ -68,7 +68,7 @@ namespace IPTV_Player
 			ДопомогаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ВідвідатиСайтПрограмиToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			НаписатиЛистаРозробникуToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ПроПрограмуToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			MenuStrip1 = new System.Windows.Forms.MenuStrip();
 			((System.ComponentModel.ISupportInitialize)VLC1).BeginInit();
@@ -281,7 +281,7 @@ namespace IPTV_Player
 			// 
 			// ДопомогаToolStripMenuItem
 			// 
-			ДопомогаToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { ВідвідатиСайтПрограмиToolStripMenuItem, НаписатиЛистаРозробникуToolStripMenuItem, ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem, ПроПрограмуToolStripMenuItem1 });
+			ДопомогаToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { ВідвідатиСайтПрограмиToolStripMenuItem, НаписатиЛистаРозробникуToolStripMenuItem, ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem, ПроПрограмуToolStripMenuItem1 });
 			ДопомогаToolStripMenuItem.Name = "ДопомогаToolStripMenuItem";
 			ДопомогаToolStripMenuItem.Size = new System.Drawing.Size(92, 24);
 			ДопомогаToolStripMenuItem.Text = "Допомога";
@@ -300,12 +300,12 @@ namespace IPTV_Player
 			НаписатиЛистаРозробникуToolStripMenuItem.Size = new System.Drawing.Size(323, 26);
 			НаписатиЛистаРозробникуToolStripMenuItem.Text = "Написати листа розробнику";
 			// 
-			// ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem
+			// ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem
 			// 
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Image = global::IPTV_Player.My.Resources.Resources._New;
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Name = "ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem";
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Size = new System.Drawing.Size(323, 26);
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Text = "Перевірити наявність нової версії";
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Image = global::IPTV_Player.My.Resources.Resources._New;
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Name = "ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem";
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Size = new System.Drawing.Size(323, 26);
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Text = "Перевірити наявність нової версії";
 			// 
 			// ПроПрограмуToolStripMenuItem1
 			// 
@@ -843,28 +843,28 @@ namespace IPTV_Player
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem _ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem;
 
-		internal System.Windows.Forms.ToolStripMenuItem ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem
+		internal System.Windows.Forms.ToolStripMenuItem ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			get
 			{
-				return _ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem;
+				return _ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler val = ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem_Click;
-				if (_ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem != null)
+				EventHandler val = ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem_Click;
+				if (_ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem != null)
 				{
-					_ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Click -= val;
+					_ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Click -= val;
 				}
 
-				_ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem = value;
-				if (_ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem != null)
+				_ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem = value;
+				if (_ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem != null)
 				{
-					_ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Click += val;
+					_ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Click += val;
 				}
 			}
 		}

@@ -160,7 +160,7 @@ namespace IPTV_Player
 
 			My.MySettingsProperty.Settings.language = "English";
 			ФайлToolStripMenuItem.Text = "File";
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Text = "Check for updates";
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Text = "Check for updates";
 		}
 
 		private void РусскийToolStripMenuItem_Click(object sender, EventArgs e)
@@ -201,7 +201,7 @@ namespace IPTV_Player
 
 			My.MySettingsProperty.Settings.language = "Русский";
 			ФайлToolStripMenuItem.Text = "Файл";
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Text = "Проверить наличие новой версии";
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Text = "Проверить наличие новой версии";
 		}
 
 		private void УкраїнськаToolStripMenuItem_Click(object sender, EventArgs e)
@@ -242,7 +242,7 @@ namespace IPTV_Player
 
 			My.MySettingsProperty.Settings.language = "Українська";
 			ФайлToolStripMenuItem.Text = "Файл";
-			ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.Text = "Перевірити наявність нової версії";
+			ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.Text = "Перевірити наявність нової версії";
 		}
 
 		private void ПроПрограмуToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -377,7 +377,7 @@ namespace IPTV_Player
 			Application.Exit();
 		}
 
-		private void ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem_Click(object sender, EventArgs e)
+		private void ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			try
 			{

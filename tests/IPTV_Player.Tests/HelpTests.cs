@@ -17,7 +17,7 @@ namespace IPTV_Player.Tests
 			string на_сайті = File.ReadAllText(файл_версії);
 			Запустити(форма =>
 			{
-				string питання = Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick());
+				string питання = Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.PerformClick());
 				Assert.Contains("Ваша версія: 1.3\r\nНова версія: " + на_сайті, питання);
 				Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm"));
 			});
@@ -29,8 +29,8 @@ namespace IPTV_Player.Tests
 			Запустити(форма =>
 			{
 				форма.EnglishToolStripMenuItem.PerformClick();
-				Із_сайтом("1.3\r\n", () => Assert.Contains("Installed the latest version.", Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick())));
-				Із_сайтом("1.10", () => Assert.Contains("New version: 1.10\r\n", Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick())));
+				Із_сайтом("1.3\r\n", () => Assert.Contains("Installed the latest version.", Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.PerformClick())));
+				Із_сайтом("1.10", () => Assert.Contains("New version: 1.10\r\n", Відповісти("No", () => форма.ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.PerformClick())));
 			});
 		}
 
@@ -39,7 +39,7 @@ namespace IPTV_Player.Tests
 		{
 			Із_сайтом(null, () => Запустити(форма =>
 			{
-				Assert.Contains("Веб-сайт недоступний!", Відповісти("OK", () => форма.ПеревіритиНаявністьНовоїВверсіїToolStripMenuItem.PerformClick()));
+				Assert.Contains("Веб-сайт недоступний!", Відповісти("OK", () => форма.ПеревіритиНаявністьНовоїВерсіїToolStripMenuItem.PerformClick()));
 			}));
 		}
 
