@@ -58,7 +58,7 @@ namespace IPTV_Player
 			РусскийToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			УкраїнськаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			КодуванняПлейлистаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			DefaultToolStripMenuItem = new System.Windows.Forms.ToolStripComboBox();
+			КодуванняToolStripComboBox = new System.Windows.Forms.ToolStripComboBox();
 			ToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			ПоказатиToolBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			СховатиПлейлистToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -218,17 +218,17 @@ namespace IPTV_Player
 			// 
 			// КодуванняПлейлистаToolStripMenuItem
 			// 
-			КодуванняПлейлистаToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { DefaultToolStripMenuItem });
+			КодуванняПлейлистаToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { КодуванняToolStripComboBox });
 			КодуванняПлейлистаToolStripMenuItem.Image = global::IPTV_Player.My.Resources.Resources.charset;
 			КодуванняПлейлистаToolStripMenuItem.Name = "КодуванняПлейлистаToolStripMenuItem";
 			КодуванняПлейлистаToolStripMenuItem.Size = new System.Drawing.Size(382, 26);
 			КодуванняПлейлистаToolStripMenuItem.Text = "Кодування плейлиста";
 			// 
-			// DefaultToolStripMenuItem
+			// КодуванняToolStripComboBox
 			// 
-			DefaultToolStripMenuItem.Items.AddRange(new object[] { "Default", "UTF8", "ASCII" });
-			DefaultToolStripMenuItem.Name = "DefaultToolStripMenuItem";
-			DefaultToolStripMenuItem.Size = new System.Drawing.Size(115, 28);
+			КодуванняToolStripComboBox.Items.AddRange(new object[] { "Default", "UTF8", "ASCII" });
+			КодуванняToolStripComboBox.Name = "КодуванняToolStripComboBox";
+			КодуванняToolStripComboBox.Size = new System.Drawing.Size(115, 28);
 			// 
 			// ToolStripSeparator1
 			// 
@@ -655,28 +655,28 @@ namespace IPTV_Player
 			}
 		}
 
-		private System.Windows.Forms.ToolStripComboBox _DefaultToolStripMenuItem;
+		private System.Windows.Forms.ToolStripComboBox _КодуванняToolStripComboBox;
 
-		internal System.Windows.Forms.ToolStripComboBox DefaultToolStripMenuItem
+		internal System.Windows.Forms.ToolStripComboBox КодуванняToolStripComboBox
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			get
 			{
-				return _DefaultToolStripMenuItem;
+				return _КодуванняToolStripComboBox;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = DefaultToolStripMenuItem_SelectedIndexChanged;
-				if (_DefaultToolStripMenuItem != null)
+				EventHandler value1 = КодуванняToolStripComboBox_SelectedIndexChanged;
+				if (_КодуванняToolStripComboBox != null)
 				{
-					_DefaultToolStripMenuItem.SelectedIndexChanged -= value1;
+					_КодуванняToolStripComboBox.SelectedIndexChanged -= value1;
 				}
 
-				_DefaultToolStripMenuItem = value;
-				if (_DefaultToolStripMenuItem != null)
+				_КодуванняToolStripComboBox = value;
+				if (_КодуванняToolStripComboBox != null)
 				{
-					_DefaultToolStripMenuItem.SelectedIndexChanged += value1;
+					_КодуванняToolStripComboBox.SelectedIndexChanged += value1;
 				}
 			}
 		}

@@ -55,7 +55,7 @@ namespace IPTV_Player
 			ПоверхУсіхВіконToolStripMenuItem.Checked = My.MySettingsProperty.Settings.on_top;
 			ПоверхУсіхВіконToolStripMenuItem_Click(sender, e);
 
-			DefaultToolStripMenuItem.SelectedItem = My.MySettingsProperty.Settings.encoding; // SelectedIndexChanged відкриває збережений плейлист
+			КодуванняToolStripComboBox.SelectedItem = My.MySettingsProperty.Settings.encoding; // SelectedIndexChanged відкриває збережений плейлист
 		}
 
 		private void Form1_KeyDown(object sender, KeyEventArgs e)
@@ -319,7 +319,7 @@ namespace IPTV_Player
 			if (!СховатиПлейлистToolStripMenuItem.Checked)
 			{
 				RichTextBox1.Visible = true;
-				DefaultToolStripMenuItem.Visible = true;
+				КодуванняToolStripComboBox.Visible = true;
 				TableLayoutPanel1.RowCount = 2;
 				показати_плейлист = true;
 			}
@@ -336,10 +336,10 @@ namespace IPTV_Player
 			if (!ПоказатиToolBarToolStripMenuItem.Checked) VLC1.Toolbar = false;
 		}
 
-		private void DefaultToolStripMenuItem_SelectedIndexChanged(object sender, EventArgs e)
+		private void КодуванняToolStripComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Декодування_шрифта_плейлиста();
-			My.MySettingsProperty.Settings.encoding = DefaultToolStripMenuItem.Text;
+			My.MySettingsProperty.Settings.encoding = КодуванняToolStripComboBox.Text;
 		}
 
 		private void Декодування_шрифта_плейлиста() // Читання плейлиста в обраному кодуванні
@@ -347,8 +347,8 @@ namespace IPTV_Player
 			if (!File.Exists(My.MySettingsProperty.Settings.File_open)) return;
 
 			Encoding кодування = Encoding.Default;
-			if (DefaultToolStripMenuItem.Text == "UTF8") кодування = Encoding.UTF8;
-			if (DefaultToolStripMenuItem.Text == "ASCII") кодування = Encoding.ASCII;
+			if (КодуванняToolStripComboBox.Text == "UTF8") кодування = Encoding.UTF8;
+			if (КодуванняToolStripComboBox.Text == "ASCII") кодування = Encoding.ASCII;
 			RichTextBox1.Text = File.ReadAllText(My.MySettingsProperty.Settings.File_open, кодування);
 		}
 
@@ -499,7 +499,7 @@ namespace IPTV_Player
 			{
 				if (TableLayoutPanel1.RowCount == 1 & MenuStrip1.Visible == true)
 				{
-					DefaultToolStripMenuItem.Visible = true;
+					КодуванняToolStripComboBox.Visible = true;
 					if (показати_плейлист)
 					{
 						TableLayoutPanel1.RowCount = 2;

@@ -16,12 +16,12 @@ namespace IPTV_Player.Tests
 				Натиснути(форма, Keys.Control | Keys.E);
 				Assert.True(форма.КодуванняПлейлистаToolStripMenuItem.DropDown.Visible);
 
-				форма.DefaultToolStripMenuItem.SelectedItem = "ASCII";
+				форма.КодуванняToolStripComboBox.SelectedItem = "ASCII";
 				Assert.DoesNotContain("Новини", форма.RichTextBox1.Text);
 				Assert.Contains("http://127.0.0.1/news.m3u8", форма.RichTextBox1.Text);
 				Assert.Equal("ASCII", My.MySettingsProperty.Settings.encoding);
 
-				форма.DefaultToolStripMenuItem.SelectedItem = "UTF8";
+				форма.КодуванняToolStripComboBox.SelectedItem = "UTF8";
 				Assert.Equal(канали, форма.RichTextBox1.Text);
 			});
 		}

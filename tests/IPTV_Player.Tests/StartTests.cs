@@ -36,7 +36,7 @@ namespace IPTV_Player.Tests
 			{
 				форма.EnglishToolStripMenuItem.PerformClick();
 				форма.ПоверхУсіхВіконToolStripMenuItem.PerformClick();
-				форма.DefaultToolStripMenuItem.SelectedItem = "ASCII";
+				форма.КодуванняToolStripComboBox.SelectedItem = "ASCII";
 				Відкрити(форма, шлях);
 			});
 			My.MySettingsProperty.Settings.Reload(); // новий запуск читає збережене з диска
@@ -46,7 +46,7 @@ namespace IPTV_Player.Tests
 				Assert.True(форма.EnglishToolStripMenuItem.Checked);
 				Assert.Equal("File", форма.ФайлToolStripMenuItem.Text);
 				Assert.True(форма.TopMost);
-				Assert.Equal("ASCII", форма.DefaultToolStripMenuItem.Text);
+				Assert.Equal("ASCII", форма.КодуванняToolStripComboBox.Text);
 				Assert.Contains("http://127.0.0.1/news.m3u8", форма.RichTextBox1.Text);
 				Assert.DoesNotContain("Новини", форма.RichTextBox1.Text);
 			});
