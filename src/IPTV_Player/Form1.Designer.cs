@@ -446,7 +446,7 @@ namespace IPTV_Player
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler val = ШукатиToolStripMenuItem_Click;
+				EventHandler val = ЗнайтиToolStripMenuItem_Click;
 				if (_ЗнайтиToolStripMenuItem != null)
 				{
 					_ЗнайтиToolStripMenuItem.Click -= val;
@@ -515,7 +515,7 @@ namespace IPTV_Player
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler val = ВихідToolStripMenuItem_Click_1;
+				EventHandler val = ВихідToolStripMenuItem_Click;
 				if (_ВихідToolStripMenuItem != null)
 				{
 					_ВихідToolStripMenuItem.Click -= val;
@@ -923,7 +923,7 @@ namespace IPTV_Player
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler val = ПриховатиМенюПрограмиToolStripMenuItem_Click;
+				EventHandler val = МінімальнийІнтерфейсToolStripMenuItem_Click;
 				if (_МінімальнийІнтерфейсToolStripMenuItem != null)
 				{
 					_МінімальнийІнтерфейсToolStripMenuItem.Click -= val;
@@ -949,7 +949,7 @@ namespace IPTV_Player
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler val = ВстановитиРозмірВікнаПоЗамовчуваннюToolStripMenuItem_Click;
+				EventHandler val = ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem_Click;
 				if (_ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem != null)
 				{
 					_ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.Click -= val;

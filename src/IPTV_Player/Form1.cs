@@ -372,7 +372,7 @@ namespace IPTV_Player
 			if (ВведітьТекстToolStripMenuItem.Text == "") ЗнайтиToolStripMenuItem.Enabled = false;
 		}
 
-		private void ВихідToolStripMenuItem_Click_1(object sender, EventArgs e)
+		private void ВихідToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Application.Exit();
 		}
@@ -440,7 +440,7 @@ namespace IPTV_Player
 			}
 		}
 
-		private void ШукатиToolStripMenuItem_Click(object sender, EventArgs e)
+		private void ЗнайтиToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Шукати();
 		}
@@ -479,13 +479,13 @@ namespace IPTV_Player
 			рез_пошуку = false;
 		}
 
-		private void ВстановитиРозмірВікнаПоЗамовчуваннюToolStripMenuItem_Click(object sender, EventArgs e)
+		private void ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			WindowState = FormWindowState.Normal;
 			Size = new Size(Convert.ToInt32(ширина_вікна), Convert.ToInt32(висота_вікна));
 		}
 
-		private void ПриховатиМенюПрограмиToolStripMenuItem_Click(object sender, EventArgs e)
+		private void МінімальнийІнтерфейсToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			if (MenuStrip1.Visible == false) MenuStrip1.Visible = true; else if (MenuStrip1.Visible == true) MenuStrip1.Visible = false;
 
