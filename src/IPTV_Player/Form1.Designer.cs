@@ -131,7 +131,7 @@ namespace IPTV_Player
 			// 
 			ВідкритиПлейлистToolStripMenuItem.Image = global::IPTV_Player.My.Resources.Resources.open;
 			ВідкритиПлейлистToolStripMenuItem.Name = "ВідкритиПлейлистToolStripMenuItem";
-			ВідкритиПлейлистToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.O);
+			ВідкритиПлейлистToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.O;
 			ВідкритиПлейлистToolStripMenuItem.ShowShortcutKeys = false;
 			ВідкритиПлейлистToolStripMenuItem.Size = new System.Drawing.Size(204, 26);
 			ВідкритиПлейлистToolStripMenuItem.Text = "Відкрити плейлист";
@@ -239,7 +239,7 @@ namespace IPTV_Player
 			// 
 			ПоказатиToolBarToolStripMenuItem.CheckOnClick = true;
 			ПоказатиToolBarToolStripMenuItem.Name = "ПоказатиToolBarToolStripMenuItem";
-			ПоказатиToolBarToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.T);
+			ПоказатиToolBarToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
 			ПоказатиToolBarToolStripMenuItem.ShowShortcutKeys = false;
 			ПоказатиToolBarToolStripMenuItem.Size = new System.Drawing.Size(382, 26);
 			ПоказатиToolBarToolStripMenuItem.Text = "Показати ToolBar";
@@ -248,7 +248,7 @@ namespace IPTV_Player
 			// 
 			СховатиПлейлистToolStripMenuItem.CheckOnClick = true;
 			СховатиПлейлистToolStripMenuItem.Name = "СховатиПлейлистToolStripMenuItem";
-			СховатиПлейлистToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.P);
+			СховатиПлейлистToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.P;
 			СховатиПлейлистToolStripMenuItem.ShowShortcutKeys = false;
 			СховатиПлейлистToolStripMenuItem.Size = new System.Drawing.Size(382, 26);
 			СховатиПлейлистToolStripMenuItem.Text = "Сховати плейлист";
@@ -257,7 +257,7 @@ namespace IPTV_Player
 			// 
 			ПоверхУсіхВіконToolStripMenuItem.CheckOnClick = true;
 			ПоверхУсіхВіконToolStripMenuItem.Name = "ПоверхУсіхВіконToolStripMenuItem";
-			ПоверхУсіхВіконToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.W);
+			ПоверхУсіхВіконToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.W;
 			ПоверхУсіхВіконToolStripMenuItem.ShowShortcutKeys = false;
 			ПоверхУсіхВіконToolStripMenuItem.Size = new System.Drawing.Size(382, 26);
 			ПоверхУсіхВіконToolStripMenuItem.Text = "Поверх усіх вікон";
@@ -265,7 +265,7 @@ namespace IPTV_Player
 			// ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem
 			// 
 			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.Name = "ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem";
-			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.D);
+			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D;
 			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.ShowShortcutKeys = false;
 			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.Size = new System.Drawing.Size(382, 26);
 			ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem.Text = "Встановити розмір вікна за замовчуванням";
@@ -274,7 +274,7 @@ namespace IPTV_Player
 			// 
 			МінімальнийІнтерфейсToolStripMenuItem.Enabled = false;
 			МінімальнийІнтерфейсToolStripMenuItem.Name = "МінімальнийІнтерфейсToolStripMenuItem";
-			МінімальнийІнтерфейсToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.M);
+			МінімальнийІнтерфейсToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
 			МінімальнийІнтерфейсToolStripMenuItem.ShowShortcutKeys = false;
 			МінімальнийІнтерфейсToolStripMenuItem.Size = new System.Drawing.Size(382, 26);
 			МінімальнийІнтерфейсToolStripMenuItem.Text = "Мінімальний інтерфейс";

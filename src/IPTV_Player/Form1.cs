@@ -24,9 +24,9 @@ namespace IPTV_Player
 
 		private const string шлях_до_нової_версії = "http://player-site.example/files/IPTV_Player_last_version.txt";
 
-		private object цикл = 1;
-		private object ширина_вікна;
-		private object висота_вікна;
+		private int цикл = 1;
+		private int ширина_вікна;
+		private int висота_вікна;
 		private object ширина_video;
 		private object висота_video;
 
@@ -465,8 +465,8 @@ namespace IPTV_Player
 				RichTextBox1.SelectionLength = match.Length;
 				RichTextBox1.SelectionBackColor = Color.DarkGreen;
 				RichTextBox1.SelectionColor = Color.Yellow;
-				if (Convert.ToInt32(цикл) == 1) RichTextBox1.ScrollToCaret();
-				цикл = Convert.ToInt32(цикл) + 1;
+				if (цикл == 1) RichTextBox1.ScrollToCaret();
+				цикл++;
 				рез_пошуку = true;
 			}
 			цикл = 1;
@@ -482,7 +482,7 @@ namespace IPTV_Player
 		private void ВстановитиРозмірВікнаЗаЗамовчуваннямToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			WindowState = FormWindowState.Normal;
-			Size = new Size(Convert.ToInt32(ширина_вікна), Convert.ToInt32(висота_вікна));
+			Size = new Size(ширина_вікна, висота_вікна);
 		}
 
 		private void МінімальнийІнтерфейсToolStripMenuItem_Click(object sender, EventArgs e)
